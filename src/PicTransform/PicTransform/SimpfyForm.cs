@@ -1,0 +1,263 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using XenoCode.User.Profile;
+namespace PicTransform
+{
+	/// <summary>
+	/// Description of SimpfyForm.
+	/// </summary>
+	public class SimpfyForm : Form
+	{
+        #region 组件声明
+        private System.Windows.Forms.GroupBox groupBox2;
+        private System.Windows.Forms.Label labelmnotice;
+        private System.Windows.Forms.Label lblLocation;
+        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.ComboBox cbType;
+        private System.Windows.Forms.Button btnAbout;
+        private System.Windows.Forms.Button btnDonate;
+        private System.Windows.Forms.Button btnOpen;
+
+        private System.Windows.Forms.SaveFileDialog saveFileDialog2;
+        private System.Windows.Forms.OpenFileDialog openFileDialog1;
+        private Bitmap mm;
+        private String ming;
+        private System.ComponentModel.Container components = null;
+        #endregion
+
+        public SimpfyForm()
+        {
+            // 
+            // 必需的 Windows 窗体设计器支持
+            // 
+            XenoCode.Profiling.MethodDefine1.Null();
+            long m2m = XenoCode.User.Profile.Profile.OnEntry(44);
+            components = null;
+            InitializeComponent();
+            XenoCode.User.Profile.Profile.OnExit(m2m);
+        }
+
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            XenoCode.Profiling.MethodDefine1.Null();
+            long m2m = XenoCode.User.Profile.Profile.OnEntry(45);
+            if (disposing)
+            {
+                if (components != null)
+                {
+                    components.Dispose();
+                }
+            }
+            base.Dispose(disposing);
+            XenoCode.User.Profile.Profile.OnExit(m2m);
+        }
+        #region Windows 窗体设计器生成的代码
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要使用代码编辑器修改
+        /// 此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            XenoCode.Profiling.MethodDefine1.Null();
+            System.Resources.ResourceManager resources;
+            long precisionProf = XenoCode.User.Profile.Profile.OnEntry(46);
+            resources = new System.Resources.ResourceManager(typeof(SimpfyForm));
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.btnDonate = new System.Windows.Forms.Button();
+            this.btnAbout = new System.Windows.Forms.Button();
+            this.lblLocation = new System.Windows.Forms.Label();
+            this.cbType = new System.Windows.Forms.ComboBox();
+            this.button2 = new System.Windows.Forms.Button();
+            this.btnOpen = new System.Windows.Forms.Button();
+            this.labelmnotice = new System.Windows.Forms.Label();
+            this.groupBox2.SuspendLayout();
+            base.SuspendLayout();
+            this.groupBox2.Controls.Add(this.btnDonate);
+            this.groupBox2.Controls.Add(this.btnAbout);
+            this.groupBox2.Controls.Add(this.lblLocation);
+            this.groupBox2.Controls.Add(this.cbType);
+            this.groupBox2.Controls.Add(this.button2);
+            this.groupBox2.Controls.Add(this.btnOpen);
+            this.groupBox2.Location = new System.Drawing.Point(8, 4);
+            this.groupBox2.Name = "groupBox2";
+            this.groupBox2.Size = new System.Drawing.Size(320, 80);
+            this.groupBox2.TabIndex = 0;
+            this.groupBox2.TabStop = false;
+            this.groupBox2.Text = "操作";
+            this.btnDonate.Location = new System.Drawing.Point(153, 15);
+            this.btnDonate.Name = "btnDonate";
+            this.btnDonate.TabIndex = 5;
+            this.btnDonate.Text = "捐赠";
+            this.btnDonate.Visible = false;
+            this.btnDonate.Click += new System.EventHandler(this.btnDonate_Click);
+            this.btnAbout.Location = new System.Drawing.Point(236, 15);
+            this.btnAbout.Name = "btnAbout";
+            this.btnAbout.TabIndex = 4;
+            this.btnAbout.Text = "关于";
+            this.btnAbout.Click += new System.EventHandler(this.btnAbout_Click);
+            this.lblLocation.Location = new System.Drawing.Point(4, 47);
+            this.lblLocation.Name = "lblLocation";
+            this.lblLocation.Size = new System.Drawing.Size(134, 23);
+            this.lblLocation.TabIndex = 3;
+            this.lblLocation.Text = "选择格式：";
+            this.lblLocation.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.cbType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbType.Location = new System.Drawing.Point(153, 48);
+            this.cbType.Name = "cbType";
+            this.cbType.Size = new System.Drawing.Size(78, 20);
+            this.cbType.TabIndex = 2;
+            this.button2.Enabled = false;
+            this.button2.Location = new System.Drawing.Point(237, 46);
+            this.button2.Name = "button2";
+            this.button2.TabIndex = 1;
+            this.button2.Text = "开始转换";
+            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.btnOpen.Location = new System.Drawing.Point(6, 16);
+            this.btnOpen.Name = "btnOpen";
+            this.btnOpen.Size = new System.Drawing.Size(103, 23);
+            this.btnOpen.TabIndex = 0;
+            this.btnOpen.Text = "选择图片文件";
+            this.btnOpen.Click += new System.EventHandler(this.btnOpen_Click);
+            this.labelmnotice.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.labelmnotice.Location = new System.Drawing.Point(0, 94);
+            this.labelmnotice.Name = "labelmnotice";
+            this.labelmnotice.Size = new System.Drawing.Size(328, 15);
+            this.labelmnotice.TabIndex = 1;
+            this.labelmnotice.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            base.AutoScaleBaseSize = new System.Drawing.Size(6, 14);
+            base.ClientSize = new System.Drawing.Size(328, 109);
+            base.Controls.Add(this.labelmnotice);
+            base.Controls.Add(this.groupBox2);
+            base.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            base.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            base.MaximizeBox = false;
+            base.MinimizeBox = false;
+            base.Name = "SimpfyForm";
+            base.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "图片轻松转换";
+            base.Load += new System.EventHandler(this.SimpfyForm_Load);
+            this.groupBox2.ResumeLayout(false);
+            base.ResumeLayout(false);
+            XenoCode.User.Profile.Profile.OnExit(precisionProf);
+        }
+        #endregion
+        void LoadType()
+        {
+            XenoCode.Profiling.MethodDefine1.Null();
+            long profilgFree = XenoCode.User.Profile.Profile.OnEntry(47);
+            String[] items = {".bmp",".gif",".jpg",".png",".emf",".wmf",".tiff",".ico",".exif"};  
+            cbType.DataSource = items;
+            cbType.SelectedIndex = 0;
+            XenoCode.User.Profile.Profile.OnExit(profilgFree);
+        }       
+        void button2_Click(object sender, System.EventArgs e)
+        {//保存文件
+            XenoCode.Profiling.MethodDefine1.Null();
+            long thunderProf = XenoCode.User.Profile.Profile.OnEntry(48);
+            String daaaaa = "";
+            try{
+                saveFileDialog2 = new SaveFileDialog();   
+                saveFileDialog2.Title = "保存到图片文件";   
+                saveFileDialog2.OverwritePrompt = true;   
+                saveFileDialog2.CheckPathExists = true;   
+                saveFileDialog2.Filter=cbType.Text + "|*" + cbType.Text;   
+                int i = openFileDialog1.FileName.LastIndexOf(@"\")+1;
+                saveFileDialog2.FileName = openFileDialog1.FileName.Substring(i,openFileDialog1.FileName.Substring(i).LastIndexOf("."));
+                if(saveFileDialog2.ShowDialog()==DialogResult.OK){
+                    string strName = saveFileDialog2.FileName;
+                    switch (cbType.Text)
+                    {
+                        case ".bmp":
+                                mm.Save(strName + ".bmp" , System.Drawing.Imaging.ImageFormat.Bmp);
+                                daaaaa = strName + ".bmp";
+                                break;
+                        case ".gif":
+                                mm.Save(strName + ".gif" , System.Drawing.Imaging.ImageFormat.Gif);
+                                daaaaa = strName + ".gif";
+                                break;
+                        case ".jpg":
+                                mm.Save(strName + ".jpeg" , System.Drawing.Imaging.ImageFormat.Jpeg);
+                                daaaaa = strName + ".jpeg";
+                                break;
+                        case ".png":
+                                mm.Save(strName + ".png" , System.Drawing.Imaging.ImageFormat.Png);
+                                daaaaa = strName + ".png";
+                                break;
+                        case ".emf":
+                                mm.Save(strName  + ".emf" , System.Drawing.Imaging.ImageFormat.Emf);
+                                daaaaa = strName  + ".emf";
+                                break;
+                        case ".wmf":
+                                mm.Save(strName + ".wmf" , System.Drawing.Imaging.ImageFormat.Wmf);
+                                daaaaa = strName  + ".wmf";
+                               break;
+                        case ".tiff":
+                                mm.Save(strName + ".tiff" , System.Drawing.Imaging.ImageFormat.Tiff);
+                                daaaaa = strName  + ".tiff";
+                                break;
+                        case ".ico":
+                                mm.Save(strName + ".ico" , System.Drawing.Imaging.ImageFormat.Icon);
+                                daaaaa = strName  + ".ico";
+                                break;
+                        case ".exif":
+                                mm.Save(strName + ".exif" , System.Drawing.Imaging.ImageFormat.Exif);
+                                daaaaa = strName + ".exif";
+                                break;                        
+                    }   
+                    MessageBox.Show("转换完成");
+                    labelmnotice.Text = "转化后的图片已保存到：" + daaaaa;
+                }
+            }catch{    }
+        }
+        void btnOpen_Click(object sender, System.EventArgs e)
+        {
+            XenoCode.Profiling.MethodDefine1.Null();
+            long idddddProf = XenoCode.User.Profile.Profile.OnEntry(49);try{
+                openFileDialog1 = new OpenFileDialog();
+                openFileDialog1.Filter = "JPG|*.jpg|BMP|*.bmp|ICO|*.ico|GIF|*.gif|EMF|*.emf|WMF|*.wmf|EXIF|*.exif|TIF|*.tif";
+                openFileDialog1.InitialDirectory = System.Environment.CurrentDirectory;
+                openFileDialog1.Multiselect = false;
+                openFileDialog1.RestoreDirectory = false;
+                openFileDialog1.Title = "选择要转换格式的图片";
+                if( openFileDialog1.ShowDialog() == DialogResult.OK ){
+                    mm = new Bitmap(openFileDialog1.FileName);
+                    ming = openFileDialog1.FileName;
+                    labelmnotice.Text = ming;
+                }
+                button2.Enabled = true;
+            }catch{
+                 MessageBox.Show("无法打开文件，请检查文件是否存在");
+            }
+        }
+        void btnAbout_Click(object sender, System.EventArgs e)
+        {
+            XenoCode.Profiling.MethodDefine1.Null();
+            long wwwProf = XenoCode.User.Profile.Profile.OnEntry(50);try{
+                this.Dispose();
+                Environment.Exit(0);
+            }catch{}
+        }
+        void btnDonate_Click(object sender, System.EventArgs e)
+        {
+            XenoCode.Profiling.MethodDefine1.Null();
+            long xxxxProf = XenoCode.User.Profile.Profile.OnEntry(51);try{
+                NoticeForm m = new NoticeForm();
+                m.Show();
+            }catch{
+            }
+        }
+        void SimpfyForm_Load(object sender, System.EventArgs e)
+        {
+            XenoCode.Profiling.MethodDefine1.Null();
+            long yeahProf = XenoCode.User.Profile.Profile.OnEntry(52);
+            LoadType();
+            XenoCode.User.Profile.Profile.OnExit(yeahProf);
+        }
+	}
+}
