@@ -46,5 +46,24 @@ namespace PicTransform.Tests
 			Assert.AreEqual("File", Field<MenuItem>(form, "fileMenu").Text);
 			Assert.IsFalse(Field<Button>(form, "convertButton").Enabled);
 		}
+
+		private string Texts()
+		{
+			string texts = "";
+			foreach (string name in new string[] { "fileMenu", "openMenuItem", "saveMenuItem", "editMenu", "exitMenuItem", "transformMenu", "viewMenu", "newTransformMenuItem", "rotate270MenuItem" })
+				texts += Field<MenuItem>(form, name).Text + "|";
+			foreach (string name in new string[] { "titleLabel", "sourceGroupBox", "targetGroupBox", "formatLabel", "convertButton" })
+				texts += Field<Control>(form, name).Text + "|";
+			return texts + Field<StatusBarPanel>(form, "statusPanel").Text;
+		}
+
+		[Test]
+		public void LanguageEntriesSwitchTheWindowToGreekAndBack()
+		{
+			Field<MenuItem>(form, "greekMenuItem").PerformClick();
+			Assert.AreEqual("Αρχείο|Άνοιγμα...|Έξοδος|Ρυθμίσεις|Απλή λειτουργία|Γλώσσα|Βοήθεια|Σχετικά|Ειδοποίηση|Μετατροπή εικόνων|Αρχική εικόνα|Αποτέλεσμα|Μετατροπή σε:|Μετατροπή|Έτοιμο", Texts());
+			Field<MenuItem>(form, "englishMenuItem").PerformClick();
+			Assert.AreEqual("File|Open...|Exit|Settings|Simple mode|Language|Help|About|Notice|Picture Transform|Source|Target|Convert to:|Convert|Ready", Texts());
+		}
 	}
 }

@@ -838,7 +838,7 @@ namespace PicTransform
 		{
 		   try
 		   {
-			   culture = CultureInfo.CreateSpecificCulture("el-GR");
+			   culture = CultureInfo.CreateSpecificCulture("en-US");
 
 				ApplyLanguage();
 			}
@@ -852,7 +852,7 @@ namespace PicTransform
 		{
 			try
 			{
-				culture = CultureInfo.CreateSpecificCulture("en-US");
+				culture = CultureInfo.CreateSpecificCulture("el-GR");
 
 				ApplyLanguage();
 			}
