@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Drawing.Imaging;
 using System.Globalization;
 using System.IO;
 using System.Reflection;
@@ -13,11 +14,13 @@ namespace PicTransform.Tests
 	public class MainFormTests
 	{
 		private MainForm form;
+		private string folder;
 
 		[SetUp]
 		public void SetUp()
 		{
 			Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+			folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
 			form = new MainForm();
 			form.Show();
 			Application.DoEvents();
@@ -28,11 +31,61 @@ namespace PicTransform.Tests
 		{
 			for (int i = Application.OpenForms.Count - 1; i >= 0; i--)
 				Application.OpenForms[i].Dispose();
+			Directory.Delete(folder, true);
 		}
 
 		private static T Field<T>(object owner, string name)
 		{
 			return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+		}
+
+		private static Control Find(Control parent, Predicate<Control> match)
+		{
+			foreach (Control control in parent.Controls)
+			{
+				Control found = match(control) ? control : Find(control, match);
+				if (found != null)
+					return found;
+			}
+			return null;
+		}
+
+		// Acts on the first shown form whose type name holds typeName, once a modal loop runs.
+		private static void WhenShown(string typeName, Action<Form> act)
+		{
+			System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+			timer.Interval = 100;
+			timer.Tick += delegate
+			{
+				foreach (Form shown in Application.OpenForms)
+					if (shown.GetType().Name.Contains(typeName) && shown.Visible)
+					{
+						timer.Dispose();
+						act(shown);
+						return;
+					}
+			};
+			timer.Start();
+		}
+
+		// Answers the next file dialog with a path and a button, then hands on the message box that follows, if any.
+		private static void Answer(string path, string button, Action<string> message)
+		{
+			WhenShown("DialogForm", delegate(Form dialog)
+			{
+				Find(dialog, delegate(Control c) { return c is ComboBox && ((ComboBox)c).DropDownStyle != ComboBoxStyle.DropDownList; }).Text = path;
+				if (message != null)
+					WhenShown("MessageBoxForm", delegate(Form box) { message(Field<string>(box, "msgbox_text")); box.Close(); });
+				((Button)Find(dialog, delegate(Control c) { return c is Button && c.Text == button; })).PerformClick();
+			});
+		}
+
+		private string Picture(string name)
+		{
+			string path = Path.Combine(folder, name);
+			using (Bitmap picture = new Bitmap(20, 10))
+				picture.Save(path, ImageFormat.Png);
+			return path;
 		}
 
 		[Test]
@@ -64,6 +117,44 @@ namespace PicTransform.Tests
 			Assert.AreEqual("Αρχείο|Άνοιγμα...|Έξοδος|Ρυθμίσεις|Απλή λειτουργία|Γλώσσα|Βοήθεια|Σχετικά|Ειδοποίηση|Μετατροπή εικόνων|Αρχική εικόνα|Αποτέλεσμα|Μετατροπή σε:|Μετατροπή|Έτοιμο", Texts());
 			Field<MenuItem>(form, "englishMenuItem").PerformClick();
 			Assert.AreEqual("File|Open...|Exit|Settings|Simple mode|Language|Help|About|Notice|Picture Transform|Source|Target|Convert to:|Convert|Ready", Texts());
+		}
+
+		[Test]
+		public void OpenedPictureIsConvertedToTheChosenFormatUnderOneExtension()
+		{
+			string source = Picture("sun.png");
+			Answer(source, "Open", null);
+			Field<MenuItem>(form, "openMenuItem").PerformClick();
+			Assert.AreEqual(source, Field<StatusBarPanel>(form, "statusPanel").Text);
+			Assert.IsNotNull(Field<PictureBox>(form, "sourcePictureBox").Image);
+			Field<ComboBox>(form, "formatComboBox").SelectedIndex = 2;
+			string message = null;
+			Answer(Path.Combine(folder, "sun"), "Save", delegate(string text) { message = text; });
+			Field<Button>(form, "convertButton").PerformClick();
+			Assert.AreEqual("Conversion complete", message);
+			string saved = Path.Combine(folder, "sun.jpeg");
+			CollectionAssert.AreEquivalent(new string[] { source, saved }, Directory.GetFiles(folder));
+			using (Image picture = Image.FromFile(saved))
+			{
+				Assert.AreEqual(ImageFormat.Jpeg, picture.RawFormat);
+				Assert.AreEqual(new Size(20, 10), picture.Size);
+			}
+			Assert.IsNotNull(Field<PictureBox>(form, "targetPictureBox").Image);
+		}
+
+		[Test]
+		public void CancelOrAFileThatIsNotAPictureLeavesConvertDisabled()
+		{
+			string fake = Path.Combine(folder, "fake.png");
+			File.WriteAllText(fake, "not a picture");
+			Answer(fake, "Cancel", null);
+			Field<MenuItem>(form, "openMenuItem").PerformClick();
+			Assert.AreEqual("Ready", Field<StatusBarPanel>(form, "statusPanel").Text);
+			string message = null;
+			Answer(fake, "Open", delegate(string text) { message = text; });
+			Field<MenuItem>(form, "openMenuItem").PerformClick();
+			Assert.AreEqual("Cannot open the file. Check that it exists and is a picture.", message);
+			Assert.IsFalse(Field<Button>(form, "convertButton").Enabled);
 		}
 	}
 }

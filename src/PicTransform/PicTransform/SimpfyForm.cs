@@ -166,6 +166,7 @@ namespace PicTransform
                 saveFileDialog2.Title = "保存到图片文件";   
                 saveFileDialog2.OverwritePrompt = true;   
                 saveFileDialog2.CheckPathExists = true;   
+                saveFileDialog2.AddExtension = false;
                 saveFileDialog2.Filter=cbType.Text + "|*" + cbType.Text;   
                 int i = openFileDialog1.FileName.LastIndexOf(@"\")+1;
                 saveFileDialog2.FileName = openFileDialog1.FileName.Substring(i,openFileDialog1.FileName.Substring(i).LastIndexOf("."));

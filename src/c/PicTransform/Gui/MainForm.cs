@@ -764,6 +764,7 @@ namespace PicTransform
 				saveFileDialog.Title = title;
 				saveFileDialog.OverwritePrompt = true;
 				saveFileDialog.CheckPathExists = true;
+				saveFileDialog.AddExtension = false;
 				saveFileDialog.Filter = formatComboBox.Text + " Files (*." + formatComboBox.Text + ")|*." + formatComboBox.Text;
 
 				int nameStart = openFileDialog.FileName.LastIndexOf("\\") + 1;
