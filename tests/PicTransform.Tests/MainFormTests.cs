@@ -156,5 +156,45 @@ namespace PicTransform.Tests
 			Assert.AreEqual("Cannot open the file. Check that it exists and is a picture.", message);
 			Assert.IsFalse(Field<Button>(form, "convertButton").Enabled);
 		}
+
+		private SimpfyForm SimpleMode()
+		{
+			Field<MenuItem>(form, "exitMenuItem").PerformClick();
+			Application.DoEvents();
+			foreach (Form shown in Application.OpenForms)
+				if (shown is SimpfyForm)
+					return (SimpfyForm)shown;
+			return null;
+		}
+
+		[Test]
+		public void SimpleModeHidesTheMainWindowAndShowsNineFormats()
+		{
+			SimpfyForm simple = SimpleMode();
+			Assert.IsFalse(form.Visible);
+			Assert.IsTrue(simple.Visible);
+			ComboBox formats = Field<ComboBox>(simple, "cbType");
+			Assert.AreEqual(9, formats.Items.Count);
+			Assert.AreEqual(".bmp", formats.Text);
+		}
+
+		[Test]
+		public void SimpleModeConvertsAPictureUnderOneExtension()
+		{
+			SimpfyForm simple = SimpleMode();
+			string source = Picture("sun.png");
+			Answer(source, "Open", null);
+			Field<Button>(simple, "btnOpen").PerformClick();
+			Field<ComboBox>(simple, "cbType").SelectedIndex = 1;
+			string message = null;
+			Answer(Path.Combine(folder, "sun"), "Save", delegate(string text) { message = text; });
+			Field<Button>(simple, "button2").PerformClick();
+			string saved = Path.Combine(folder, "sun.gif");
+			Assert.AreEqual("转换完成", message);
+			CollectionAssert.AreEquivalent(new string[] { source, saved }, Directory.GetFiles(folder));
+			using (Image picture = Image.FromFile(saved))
+				Assert.AreEqual(ImageFormat.Gif, picture.RawFormat);
+			Assert.AreEqual("转化后的图片已保存到：" + saved, Field<Label>(simple, "labelmnotice").Text);
+		}
 	}
 }

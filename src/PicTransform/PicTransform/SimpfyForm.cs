@@ -99,7 +99,7 @@ namespace PicTransform
             this.btnAbout.Location = new System.Drawing.Point(236, 15);
             this.btnAbout.Name = "btnAbout";
             this.btnAbout.TabIndex = 4;
-            this.btnAbout.Text = "关于";
+            this.btnAbout.Text = "退出";
             this.btnAbout.Click += new System.EventHandler(this.btnAbout_Click);
             this.lblLocation.Location = new System.Drawing.Point(4, 47);
             this.lblLocation.Name = "lblLocation";
