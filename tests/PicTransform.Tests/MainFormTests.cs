@@ -196,5 +196,39 @@ namespace PicTransform.Tests
 				Assert.AreEqual(ImageFormat.Gif, picture.RawFormat);
 			Assert.AreEqual("转化后的图片已保存到：" + saved, Field<Label>(simple, "labelmnotice").Text);
 		}
+
+		private static Form Shown(string typeName)
+		{
+			Application.DoEvents();
+			foreach (Form shown in Application.OpenForms)
+				if (shown.GetType().Name == typeName && shown.Visible)
+					return shown;
+			return null;
+		}
+
+		[Test]
+		public void AboutAndNoticeOpenFromTheirEntriesAndOkClosesThem()
+		{
+			foreach (string[] entry in new string[][] { new string[] { "newTransformMenuItem", "AboutForm" }, new string[] { "trayAboutMenuItem", "AboutForm" }, new string[] { "rotate270MenuItem", "NoticeForm" } })
+			{
+				Field<MenuItem>(form, entry[0]).PerformClick();
+				Form dialog = Shown(entry[1]);
+				Assert.IsNotNull(dialog, entry[0]);
+				((Button)Find(dialog, delegate(Control c) { return c is Button; })).PerformClick();
+				Assert.IsNull(Shown(entry[1]), entry[0]);
+			}
+		}
+
+		[Test]
+		public void TrayShowAndIconClickBringTheMainWindowBackAfterSimpleMode()
+		{
+			SimpleMode();
+			Field<MenuItem>(form, "trayShowMenuItem").PerformClick();
+			Assert.IsTrue(form.Visible);
+			SimpleMode();
+			Assert.IsFalse(form.Visible);
+			form.GetType().GetMethod("notifyIcon_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+			Assert.IsTrue(form.Visible);
+		}
 	}
 }
