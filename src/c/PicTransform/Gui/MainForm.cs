@@ -56,6 +56,7 @@ namespace PicTransform
 		public MainForm()
 		{
 			InitializeComponent();
+			AppDomain.CurrentDomain.ProcessExit += delegate { notifyIcon.Visible = false; };
 
 		}
 
