@@ -157,6 +157,30 @@ namespace PicTransform.Tests
 			Assert.IsFalse(Field<Button>(form, "convertButton").Enabled);
 		}
 
+		// Picks the format at index, converts, answers the save dialog with "sun" and returns the message shown.
+		private string ConvertTo(ComboBox formats, int index, Button convert)
+		{
+			formats.SelectedIndex = index;
+			string message = null;
+			Answer(Path.Combine(folder, "sun"), "Save", delegate(string text) { message = text; });
+			convert.PerformClick();
+			return message;
+		}
+
+		[Test]
+		public void IconIsWrittenAsAnIconAndAFormatWithoutAnEncoderIsReportedNotWritten()
+		{
+			string source = Picture("sun.png");
+			Answer(source, "Open", null);
+			Field<MenuItem>(form, "openMenuItem").PerformClick();
+			ComboBox formats = Field<ComboBox>(form, "formatComboBox");
+			Assert.AreEqual("Conversion complete", ConvertTo(formats, 7, Field<Button>(form, "convertButton")));
+			using (Image picture = Image.FromFile(Path.Combine(folder, "sun.ico")))
+				Assert.AreEqual(ImageFormat.Icon, picture.RawFormat);
+			Assert.AreEqual("Cannot convert the picture to this format or save it there.", ConvertTo(formats, 4, Field<Button>(form, "convertButton")));
+			Assert.IsFalse(File.Exists(Path.Combine(folder, "sun.emf")));
+		}
+
 		private SimpfyForm SimpleMode()
 		{
 			Field<MenuItem>(form, "exitMenuItem").PerformClick();
@@ -195,6 +219,29 @@ namespace PicTransform.Tests
 			using (Image picture = Image.FromFile(saved))
 				Assert.AreEqual(ImageFormat.Gif, picture.RawFormat);
 			Assert.AreEqual("转化后的图片已保存到：" + saved, Field<Label>(simple, "labelmnotice").Text);
+		}
+
+		[Test]
+		public void SimpleModeReportsAFailedConversionAndKeepsTheLoadedPictureAfterACancelledOpen()
+		{
+			SimpfyForm simple = SimpleMode();
+			string message = null;
+			Answer(folder, "Cancel", null);
+			Field<Button>(simple, "btnOpen").PerformClick();
+			WhenShown("MessageBoxForm", delegate(Form box) { message = Field<string>(box, "msgbox_text"); box.Close(); });
+			Field<Button>(simple, "button2").PerformClick();
+			Assert.AreEqual("转换失败", message);
+			string source = Picture("sun.png");
+			Answer(source, "Open", null);
+			Field<Button>(simple, "btnOpen").PerformClick();
+			Answer(folder, "Cancel", null);
+			Field<Button>(simple, "btnOpen").PerformClick();
+			ComboBox formats = Field<ComboBox>(simple, "cbType");
+			Assert.AreEqual("转换完成", ConvertTo(formats, 7, Field<Button>(simple, "button2")));
+			using (Image picture = Image.FromFile(Path.Combine(folder, "sun.ico")))
+				Assert.AreEqual(ImageFormat.Icon, picture.RawFormat);
+			Assert.AreEqual("转换失败", ConvertTo(formats, 8, Field<Button>(simple, "button2")));
+			Assert.IsFalse(File.Exists(Path.Combine(folder, "sun.exif")));
 		}
 
 		private static Form Shown(string typeName)

@@ -168,8 +168,8 @@ namespace PicTransform
                 saveFileDialog2.CheckPathExists = true;   
                 saveFileDialog2.AddExtension = false;
                 saveFileDialog2.Filter=cbType.Text + "|*" + cbType.Text;   
-                int i = openFileDialog1.FileName.LastIndexOf(@"\")+1;
-                saveFileDialog2.FileName = openFileDialog1.FileName.Substring(i,openFileDialog1.FileName.Substring(i).LastIndexOf("."));
+                int i = ming.LastIndexOf(@"\")+1;
+                saveFileDialog2.FileName = ming.Substring(i,ming.Substring(i).LastIndexOf("."));
                 if(saveFileDialog2.ShowDialog()==DialogResult.OK){
                     string strName = saveFileDialog2.FileName;
                     switch (cbType.Text)
@@ -191,11 +191,11 @@ namespace PicTransform
                                 daaaaa = strName + ".png";
                                 break;
                         case ".emf":
-                                mm.Save(strName  + ".emf" , System.Drawing.Imaging.ImageFormat.Emf);
+                                PictureFile.Save(mm, strName  + ".emf" , System.Drawing.Imaging.ImageFormat.Emf);
                                 daaaaa = strName  + ".emf";
                                 break;
                         case ".wmf":
-                                mm.Save(strName + ".wmf" , System.Drawing.Imaging.ImageFormat.Wmf);
+                                PictureFile.Save(mm, strName + ".wmf" , System.Drawing.Imaging.ImageFormat.Wmf);
                                 daaaaa = strName  + ".wmf";
                                break;
                         case ".tiff":
@@ -203,18 +203,20 @@ namespace PicTransform
                                 daaaaa = strName  + ".tiff";
                                 break;
                         case ".ico":
-                                mm.Save(strName + ".ico" , System.Drawing.Imaging.ImageFormat.Icon);
+                                PictureFile.Save(mm, strName + ".ico" , System.Drawing.Imaging.ImageFormat.Icon);
                                 daaaaa = strName  + ".ico";
                                 break;
                         case ".exif":
-                                mm.Save(strName + ".exif" , System.Drawing.Imaging.ImageFormat.Exif);
+                                PictureFile.Save(mm, strName + ".exif" , System.Drawing.Imaging.ImageFormat.Exif);
                                 daaaaa = strName + ".exif";
                                 break;                        
                     }   
                     MessageBox.Show("转换完成");
                     labelmnotice.Text = "转化后的图片已保存到：" + daaaaa;
                 }
-            }catch{    }
+            }catch{
+                MessageBox.Show("转换失败");
+            }
         }
         void btnOpen_Click(object sender, System.EventArgs e)
         {

@@ -792,19 +792,19 @@ namespace PicTransform
 							bitmap.Save(fileName + ".png", System.Drawing.Imaging.ImageFormat.Png);
 							break;
 						case "EMF":
-							bitmap.Save(fileName + ".emf", System.Drawing.Imaging.ImageFormat.Emf);
+							PictureFile.Save(bitmap, fileName + ".emf", System.Drawing.Imaging.ImageFormat.Emf);
 							break;
 						case "WMF":
-							bitmap.Save(fileName + ".wmf", System.Drawing.Imaging.ImageFormat.Wmf);
+							PictureFile.Save(bitmap, fileName + ".wmf", System.Drawing.Imaging.ImageFormat.Wmf);
 							break;
 						case "TIFF":
 							bitmap.Save(fileName + ".tiff", System.Drawing.Imaging.ImageFormat.Tiff);
 							break;
 						case "ICON":
-							bitmap.Save(fileName + ".ico", System.Drawing.Imaging.ImageFormat.Icon);
+							PictureFile.Save(bitmap, fileName + ".ico", System.Drawing.Imaging.ImageFormat.Icon);
 							break;
 						case "EXIF":
-							bitmap.Save(fileName + ".exif", System.Drawing.Imaging.ImageFormat.Exif);
+							PictureFile.Save(bitmap, fileName + ".exif", System.Drawing.Imaging.ImageFormat.Exif);
 							break;
 					}
 
@@ -816,6 +816,7 @@ namespace PicTransform
 			}
 			catch
 			{
+				MessageBox.Show(resourceManager.GetString("ErrorR", culture));
 			}
 
 		}
