@@ -80,6 +80,25 @@ namespace PicTransform.Tests
 			});
 		}
 
+		// Converts again under a name that exists: accepts the overwrite prompt, closes the message after it and returns the prompt.
+		private string OverwriteWith(string name, Button convert)
+		{
+			string prompt = null;
+			WhenShown("DialogForm", delegate(Form dialog)
+			{
+				Find(dialog, delegate(Control c) { return c is ComboBox && ((ComboBox)c).DropDownStyle != ComboBoxStyle.DropDownList; }).Text = Path.Combine(folder, name);
+				WhenShown("MessageBoxForm", delegate(Form box)
+				{
+					prompt = Field<string>(box, "msgbox_text");
+					WhenShown("MessageBoxForm", delegate(Form done) { done.Close(); });
+					((Button)Find(box, delegate(Control c) { return c is Button && c.Text == "OK"; })).PerformClick();
+				});
+				((Button)Find(dialog, delegate(Control c) { return c is Button && c.Text == "Save"; })).PerformClick();
+			});
+			convert.PerformClick();
+			return prompt;
+		}
+
 		private string Picture(string name)
 		{
 			string path = Path.Combine(folder, name);
@@ -140,6 +159,8 @@ namespace PicTransform.Tests
 				Assert.AreEqual(new Size(20, 10), picture.Size);
 			}
 			Assert.IsNotNull(Field<PictureBox>(form, "targetPictureBox").Image);
+			StringAssert.Contains(saved, OverwriteWith("sun.jpeg", Field<Button>(form, "convertButton")));
+			CollectionAssert.AreEquivalent(new string[] { source, saved }, Directory.GetFiles(folder));
 		}
 
 		[Test]
@@ -219,6 +240,8 @@ namespace PicTransform.Tests
 			using (Image picture = Image.FromFile(saved))
 				Assert.AreEqual(ImageFormat.Gif, picture.RawFormat);
 			Assert.AreEqual("转化后的图片已保存到：" + saved, Field<Label>(simple, "labelmnotice").Text);
+			StringAssert.Contains(saved, OverwriteWith("sun", Field<Button>(simple, "button2")));
+			CollectionAssert.AreEquivalent(new string[] { source, saved }, Directory.GetFiles(folder));
 		}
 
 		[Test]

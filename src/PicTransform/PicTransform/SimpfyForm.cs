@@ -166,7 +166,6 @@ namespace PicTransform
                 saveFileDialog2.Title = "保存到图片文件";   
                 saveFileDialog2.OverwritePrompt = true;   
                 saveFileDialog2.CheckPathExists = true;   
-                saveFileDialog2.AddExtension = false;
                 saveFileDialog2.Filter=cbType.Text + "|*" + cbType.Text;   
                 int i = ming.LastIndexOf(@"\")+1;
                 saveFileDialog2.FileName = ming.Substring(i,ming.Substring(i).LastIndexOf("."));
@@ -175,40 +174,40 @@ namespace PicTransform
                     switch (cbType.Text)
                     {
                         case ".bmp":
-                                mm.Save(strName + ".bmp" , System.Drawing.Imaging.ImageFormat.Bmp);
-                                daaaaa = strName + ".bmp";
+                                mm.Save(strName , System.Drawing.Imaging.ImageFormat.Bmp);
+                                daaaaa = strName;
                                 break;
                         case ".gif":
-                                mm.Save(strName + ".gif" , System.Drawing.Imaging.ImageFormat.Gif);
-                                daaaaa = strName + ".gif";
+                                mm.Save(strName , System.Drawing.Imaging.ImageFormat.Gif);
+                                daaaaa = strName;
                                 break;
                         case ".jpg":
-                                mm.Save(strName + ".jpeg" , System.Drawing.Imaging.ImageFormat.Jpeg);
-                                daaaaa = strName + ".jpeg";
+                                mm.Save(strName , System.Drawing.Imaging.ImageFormat.Jpeg);
+                                daaaaa = strName;
                                 break;
                         case ".png":
-                                mm.Save(strName + ".png" , System.Drawing.Imaging.ImageFormat.Png);
-                                daaaaa = strName + ".png";
+                                mm.Save(strName , System.Drawing.Imaging.ImageFormat.Png);
+                                daaaaa = strName;
                                 break;
                         case ".emf":
-                                PictureFile.Save(mm, strName  + ".emf" , System.Drawing.Imaging.ImageFormat.Emf);
-                                daaaaa = strName  + ".emf";
+                                PictureFile.Save(mm, strName , System.Drawing.Imaging.ImageFormat.Emf);
+                                daaaaa = strName;
                                 break;
                         case ".wmf":
-                                PictureFile.Save(mm, strName + ".wmf" , System.Drawing.Imaging.ImageFormat.Wmf);
-                                daaaaa = strName  + ".wmf";
+                                PictureFile.Save(mm, strName , System.Drawing.Imaging.ImageFormat.Wmf);
+                                daaaaa = strName;
                                break;
                         case ".tiff":
-                                mm.Save(strName + ".tiff" , System.Drawing.Imaging.ImageFormat.Tiff);
-                                daaaaa = strName  + ".tiff";
+                                mm.Save(strName , System.Drawing.Imaging.ImageFormat.Tiff);
+                                daaaaa = strName;
                                 break;
                         case ".ico":
-                                PictureFile.Save(mm, strName + ".ico" , System.Drawing.Imaging.ImageFormat.Icon);
-                                daaaaa = strName  + ".ico";
+                                PictureFile.Save(mm, strName , System.Drawing.Imaging.ImageFormat.Icon);
+                                daaaaa = strName;
                                 break;
                         case ".exif":
-                                PictureFile.Save(mm, strName + ".exif" , System.Drawing.Imaging.ImageFormat.Exif);
-                                daaaaa = strName + ".exif";
+                                PictureFile.Save(mm, strName , System.Drawing.Imaging.ImageFormat.Exif);
+                                daaaaa = strName;
                                 break;                        
                     }   
                     MessageBox.Show("转换完成");

@@ -765,8 +765,8 @@ namespace PicTransform
 				saveFileDialog.Title = title;
 				saveFileDialog.OverwritePrompt = true;
 				saveFileDialog.CheckPathExists = true;
-				saveFileDialog.AddExtension = false;
-				saveFileDialog.Filter = formatComboBox.Text + " Files (*." + formatComboBox.Text + ")|*." + formatComboBox.Text;
+				string extension = formatComboBox.Text == "ICON" ? "ico" : formatComboBox.Text.ToLowerInvariant();
+				saveFileDialog.Filter = formatComboBox.Text + " Files (*." + extension + ")|*." + extension;
 
 				int nameStart = openFileDialog.FileName.LastIndexOf("\\") + 1;
 
@@ -780,31 +780,31 @@ namespace PicTransform
 					switch (format)
 					{
 						case "BMP":
-							bitmap.Save(fileName + ".bmp", System.Drawing.Imaging.ImageFormat.Bmp);
+							bitmap.Save(fileName, System.Drawing.Imaging.ImageFormat.Bmp);
 							break;
 						case "GIF":
-							bitmap.Save(fileName + ".gif", System.Drawing.Imaging.ImageFormat.Gif);
+							bitmap.Save(fileName, System.Drawing.Imaging.ImageFormat.Gif);
 							break;
 						case "JPEG":
-							bitmap.Save(fileName + ".jpeg", System.Drawing.Imaging.ImageFormat.Jpeg);
+							bitmap.Save(fileName, System.Drawing.Imaging.ImageFormat.Jpeg);
 							break;
 						case "PNG":
-							bitmap.Save(fileName + ".png", System.Drawing.Imaging.ImageFormat.Png);
+							bitmap.Save(fileName, System.Drawing.Imaging.ImageFormat.Png);
 							break;
 						case "EMF":
-							PictureFile.Save(bitmap, fileName + ".emf", System.Drawing.Imaging.ImageFormat.Emf);
+							PictureFile.Save(bitmap, fileName, System.Drawing.Imaging.ImageFormat.Emf);
 							break;
 						case "WMF":
-							PictureFile.Save(bitmap, fileName + ".wmf", System.Drawing.Imaging.ImageFormat.Wmf);
+							PictureFile.Save(bitmap, fileName, System.Drawing.Imaging.ImageFormat.Wmf);
 							break;
 						case "TIFF":
-							bitmap.Save(fileName + ".tiff", System.Drawing.Imaging.ImageFormat.Tiff);
+							bitmap.Save(fileName, System.Drawing.Imaging.ImageFormat.Tiff);
 							break;
 						case "ICON":
-							PictureFile.Save(bitmap, fileName + ".ico", System.Drawing.Imaging.ImageFormat.Icon);
+							PictureFile.Save(bitmap, fileName, System.Drawing.Imaging.ImageFormat.Icon);
 							break;
 						case "EXIF":
-							PictureFile.Save(bitmap, fileName + ".exif", System.Drawing.Imaging.ImageFormat.Exif);
+							PictureFile.Save(bitmap, fileName, System.Drawing.Imaging.ImageFormat.Exif);
 							break;
 					}
 
