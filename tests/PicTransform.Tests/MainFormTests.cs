@@ -188,18 +188,25 @@ namespace PicTransform.Tests
 			return message;
 		}
 
+		// Converts to ICON, which must come out as an icon, then to EMF, which no encoder writes; returns both messages.
+		private string[] IconThenEmf(ComboBox formats, Button convert)
+		{
+			string iconMessage = ConvertTo(formats, 7, convert);
+			using (Image picture = Image.FromFile(Path.Combine(folder, "sun.ico")))
+				Assert.AreEqual(ImageFormat.Icon, picture.RawFormat);
+			string emfMessage = ConvertTo(formats, 4, convert);
+			Assert.IsFalse(File.Exists(Path.Combine(folder, "sun.emf")));
+			return new string[] { iconMessage, emfMessage };
+		}
+
 		[Test]
 		public void IconIsWrittenAsAnIconAndAFormatWithoutAnEncoderIsReportedNotWritten()
 		{
 			string source = Picture("sun.png");
 			Answer(source, "Open", null);
 			Field<MenuItem>(form, "openMenuItem").PerformClick();
-			ComboBox formats = Field<ComboBox>(form, "formatComboBox");
-			Assert.AreEqual("Conversion complete", ConvertTo(formats, 7, Field<Button>(form, "convertButton")));
-			using (Image picture = Image.FromFile(Path.Combine(folder, "sun.ico")))
-				Assert.AreEqual(ImageFormat.Icon, picture.RawFormat);
-			Assert.AreEqual("Cannot convert the picture to this format or save it there.", ConvertTo(formats, 4, Field<Button>(form, "convertButton")));
-			Assert.IsFalse(File.Exists(Path.Combine(folder, "sun.emf")));
+			string[] messages = IconThenEmf(Field<ComboBox>(form, "formatComboBox"), Field<Button>(form, "convertButton"));
+			CollectionAssert.AreEqual(new string[] { "Conversion complete", "Cannot convert the picture to this format or save it there." }, messages);
 		}
 
 		private SimpfyForm SimpleMode()
@@ -259,12 +266,8 @@ namespace PicTransform.Tests
 			Field<Button>(simple, "btnOpen").PerformClick();
 			Answer(folder, "Cancel", null);
 			Field<Button>(simple, "btnOpen").PerformClick();
-			ComboBox formats = Field<ComboBox>(simple, "cbType");
-			Assert.AreEqual("转换完成", ConvertTo(formats, 7, Field<Button>(simple, "button2")));
-			using (Image picture = Image.FromFile(Path.Combine(folder, "sun.ico")))
-				Assert.AreEqual(ImageFormat.Icon, picture.RawFormat);
-			Assert.AreEqual("转换失败", ConvertTo(formats, 8, Field<Button>(simple, "button2")));
-			Assert.IsFalse(File.Exists(Path.Combine(folder, "sun.exif")));
+			string[] messages = IconThenEmf(Field<ComboBox>(simple, "cbType"), Field<Button>(simple, "button2"));
+			CollectionAssert.AreEqual(new string[] { "转换完成", "转换失败" }, messages);
 		}
 
 		private static Form Shown(string typeName)
