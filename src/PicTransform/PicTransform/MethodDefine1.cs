@@ -54,7 +54,7 @@ namespace XenoCode.Profiling
             XenoCode.User.Profile.Profile.DefineMethod(47, "PicTransform.SimpfyForm.LoadType");
             XenoCode.User.Profile.Profile.DefineMethod(48, "PicTransform.SimpfyForm.button2_Click");
             XenoCode.User.Profile.Profile.DefineMethod(49, "PicTransform.SimpfyForm.btnOpen_Click");
-            XenoCode.User.Profile.Profile.DefineMethod(50, "PicTransform.SimpfyForm.btnAbout_Click");
+            XenoCode.User.Profile.Profile.DefineMethod(50, "PicTransform.SimpfyForm.btnExit_Click");
             XenoCode.User.Profile.Profile.DefineMethod(51, "PicTransform.SimpfyForm.btnDonate_Click");
             XenoCode.User.Profile.Profile.DefineMethod(52, "PicTransform.SimpfyForm.SimpfyForm_Load");
         }

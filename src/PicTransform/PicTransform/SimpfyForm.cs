@@ -16,14 +16,14 @@ namespace PicTransform
         private System.Windows.Forms.Label lblLocation;
         private System.Windows.Forms.Button button2;
         private System.Windows.Forms.ComboBox cbType;
-        private System.Windows.Forms.Button btnAbout;
+        private System.Windows.Forms.Button btnExit;
         private System.Windows.Forms.Button btnDonate;
         private System.Windows.Forms.Button btnOpen;
 
         private System.Windows.Forms.SaveFileDialog saveFileDialog2;
         private System.Windows.Forms.OpenFileDialog openFileDialog1;
-        private Bitmap mm;
-        private String ming;
+        private Bitmap bitmap;
+        private String picturePath;
         private System.ComponentModel.Container components = null;
         #endregion
 
@@ -33,10 +33,10 @@ namespace PicTransform
             // 必需的 Windows 窗体设计器支持
             // 
             XenoCode.Profiling.MethodDefine1.Null();
-            long m2m = XenoCode.User.Profile.Profile.OnEntry(44);
+            long profileEntry = XenoCode.User.Profile.Profile.OnEntry(44);
             components = null;
             InitializeComponent();
-            XenoCode.User.Profile.Profile.OnExit(m2m);
+            XenoCode.User.Profile.Profile.OnExit(profileEntry);
         }
 
 
@@ -46,7 +46,7 @@ namespace PicTransform
         protected override void Dispose(bool disposing)
         {
             XenoCode.Profiling.MethodDefine1.Null();
-            long m2m = XenoCode.User.Profile.Profile.OnEntry(45);
+            long profileEntry = XenoCode.User.Profile.Profile.OnEntry(45);
             if (disposing)
             {
                 if (components != null)
@@ -55,7 +55,7 @@ namespace PicTransform
                 }
             }
             base.Dispose(disposing);
-            XenoCode.User.Profile.Profile.OnExit(m2m);
+            XenoCode.User.Profile.Profile.OnExit(profileEntry);
         }
         #region Windows 窗体设计器生成的代码
         /// <summary>
@@ -66,11 +66,11 @@ namespace PicTransform
         {
             XenoCode.Profiling.MethodDefine1.Null();
             System.Resources.ResourceManager resources;
-            long precisionProf = XenoCode.User.Profile.Profile.OnEntry(46);
+            long profileEntry = XenoCode.User.Profile.Profile.OnEntry(46);
             resources = new System.Resources.ResourceManager(typeof(SimpfyForm));
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.btnDonate = new System.Windows.Forms.Button();
-            this.btnAbout = new System.Windows.Forms.Button();
+            this.btnExit = new System.Windows.Forms.Button();
             this.lblLocation = new System.Windows.Forms.Label();
             this.cbType = new System.Windows.Forms.ComboBox();
             this.button2 = new System.Windows.Forms.Button();
@@ -79,7 +79,7 @@ namespace PicTransform
             this.groupBox2.SuspendLayout();
             base.SuspendLayout();
             this.groupBox2.Controls.Add(this.btnDonate);
-            this.groupBox2.Controls.Add(this.btnAbout);
+            this.groupBox2.Controls.Add(this.btnExit);
             this.groupBox2.Controls.Add(this.lblLocation);
             this.groupBox2.Controls.Add(this.cbType);
             this.groupBox2.Controls.Add(this.button2);
@@ -96,11 +96,11 @@ namespace PicTransform
             this.btnDonate.Text = "捐赠";
             this.btnDonate.Visible = false;
             this.btnDonate.Click += new System.EventHandler(this.btnDonate_Click);
-            this.btnAbout.Location = new System.Drawing.Point(236, 15);
-            this.btnAbout.Name = "btnAbout";
-            this.btnAbout.TabIndex = 4;
-            this.btnAbout.Text = "退出";
-            this.btnAbout.Click += new System.EventHandler(this.btnAbout_Click);
+            this.btnExit.Location = new System.Drawing.Point(236, 15);
+            this.btnExit.Name = "btnExit";
+            this.btnExit.TabIndex = 4;
+            this.btnExit.Text = "退出";
+            this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
             this.lblLocation.Location = new System.Drawing.Point(4, 47);
             this.lblLocation.Name = "lblLocation";
             this.lblLocation.Size = new System.Drawing.Size(134, 23);
@@ -144,74 +144,64 @@ namespace PicTransform
             base.Load += new System.EventHandler(this.SimpfyForm_Load);
             this.groupBox2.ResumeLayout(false);
             base.ResumeLayout(false);
-            XenoCode.User.Profile.Profile.OnExit(precisionProf);
+            XenoCode.User.Profile.Profile.OnExit(profileEntry);
         }
         #endregion
         void LoadType()
         {
             XenoCode.Profiling.MethodDefine1.Null();
-            long profilgFree = XenoCode.User.Profile.Profile.OnEntry(47);
+            long profileEntry = XenoCode.User.Profile.Profile.OnEntry(47);
             String[] items = {".bmp",".gif",".jpg",".png",".emf",".wmf",".tiff",".ico",".exif"};  
             cbType.DataSource = items;
             cbType.SelectedIndex = 0;
-            XenoCode.User.Profile.Profile.OnExit(profilgFree);
+            XenoCode.User.Profile.Profile.OnExit(profileEntry);
         }       
         void button2_Click(object sender, System.EventArgs e)
         {//保存文件
             XenoCode.Profiling.MethodDefine1.Null();
-            long thunderProf = XenoCode.User.Profile.Profile.OnEntry(48);
-            String daaaaa = "";
+            XenoCode.User.Profile.Profile.OnEntry(48);
             try{
                 saveFileDialog2 = new SaveFileDialog();   
                 saveFileDialog2.Title = "保存到图片文件";   
                 saveFileDialog2.OverwritePrompt = true;   
                 saveFileDialog2.CheckPathExists = true;   
                 saveFileDialog2.Filter=cbType.Text + "|*" + cbType.Text;   
-                int i = ming.LastIndexOf(@"\")+1;
-                saveFileDialog2.FileName = ming.Substring(i,ming.Substring(i).LastIndexOf("."));
+                int i = picturePath.LastIndexOf(@"\")+1;
+                saveFileDialog2.FileName = picturePath.Substring(i,picturePath.Substring(i).LastIndexOf("."));
                 if(saveFileDialog2.ShowDialog()==DialogResult.OK){
                     string strName = saveFileDialog2.FileName;
                     switch (cbType.Text)
                     {
                         case ".bmp":
-                                mm.Save(strName , System.Drawing.Imaging.ImageFormat.Bmp);
-                                daaaaa = strName;
+                                bitmap.Save(strName , System.Drawing.Imaging.ImageFormat.Bmp);
                                 break;
                         case ".gif":
-                                mm.Save(strName , System.Drawing.Imaging.ImageFormat.Gif);
-                                daaaaa = strName;
+                                bitmap.Save(strName , System.Drawing.Imaging.ImageFormat.Gif);
                                 break;
                         case ".jpg":
-                                mm.Save(strName , System.Drawing.Imaging.ImageFormat.Jpeg);
-                                daaaaa = strName;
+                                bitmap.Save(strName , System.Drawing.Imaging.ImageFormat.Jpeg);
                                 break;
                         case ".png":
-                                mm.Save(strName , System.Drawing.Imaging.ImageFormat.Png);
-                                daaaaa = strName;
+                                bitmap.Save(strName , System.Drawing.Imaging.ImageFormat.Png);
                                 break;
                         case ".emf":
-                                PictureFile.Save(mm, strName , System.Drawing.Imaging.ImageFormat.Emf);
-                                daaaaa = strName;
+                                PictureFile.Save(bitmap, strName , System.Drawing.Imaging.ImageFormat.Emf);
                                 break;
                         case ".wmf":
-                                PictureFile.Save(mm, strName , System.Drawing.Imaging.ImageFormat.Wmf);
-                                daaaaa = strName;
+                                PictureFile.Save(bitmap, strName , System.Drawing.Imaging.ImageFormat.Wmf);
                                break;
                         case ".tiff":
-                                mm.Save(strName , System.Drawing.Imaging.ImageFormat.Tiff);
-                                daaaaa = strName;
+                                bitmap.Save(strName , System.Drawing.Imaging.ImageFormat.Tiff);
                                 break;
                         case ".ico":
-                                PictureFile.Save(mm, strName , System.Drawing.Imaging.ImageFormat.Icon);
-                                daaaaa = strName;
+                                PictureFile.Save(bitmap, strName , System.Drawing.Imaging.ImageFormat.Icon);
                                 break;
                         case ".exif":
-                                PictureFile.Save(mm, strName , System.Drawing.Imaging.ImageFormat.Exif);
-                                daaaaa = strName;
+                                PictureFile.Save(bitmap, strName , System.Drawing.Imaging.ImageFormat.Exif);
                                 break;                        
                     }   
                     MessageBox.Show("转换完成");
-                    labelmnotice.Text = "转化后的图片已保存到：" + daaaaa;
+                    labelmnotice.Text = "转化后的图片已保存到：" + strName;
                 }
             }catch{
                 MessageBox.Show("转换失败");
@@ -220,7 +210,7 @@ namespace PicTransform
         void btnOpen_Click(object sender, System.EventArgs e)
         {
             XenoCode.Profiling.MethodDefine1.Null();
-            long idddddProf = XenoCode.User.Profile.Profile.OnEntry(49);try{
+            XenoCode.User.Profile.Profile.OnEntry(49);try{
                 openFileDialog1 = new OpenFileDialog();
                 openFileDialog1.Filter = "JPG|*.jpg|BMP|*.bmp|ICO|*.ico|GIF|*.gif|EMF|*.emf|WMF|*.wmf|EXIF|*.exif|TIF|*.tif";
                 openFileDialog1.InitialDirectory = System.Environment.CurrentDirectory;
@@ -228,19 +218,19 @@ namespace PicTransform
                 openFileDialog1.RestoreDirectory = false;
                 openFileDialog1.Title = "选择要转换格式的图片";
                 if( openFileDialog1.ShowDialog() == DialogResult.OK ){
-                    mm = new Bitmap(openFileDialog1.FileName);
-                    ming = openFileDialog1.FileName;
-                    labelmnotice.Text = ming;
+                    bitmap = new Bitmap(openFileDialog1.FileName);
+                    picturePath = openFileDialog1.FileName;
+                    labelmnotice.Text = picturePath;
                 }
                 button2.Enabled = true;
             }catch{
                  MessageBox.Show("无法打开文件，请检查文件是否存在");
             }
         }
-        void btnAbout_Click(object sender, System.EventArgs e)
+        void btnExit_Click(object sender, System.EventArgs e)
         {
             XenoCode.Profiling.MethodDefine1.Null();
-            long wwwProf = XenoCode.User.Profile.Profile.OnEntry(50);try{
+            XenoCode.User.Profile.Profile.OnEntry(50);try{
                 this.Dispose();
                 Environment.Exit(0);
             }catch{}
@@ -248,7 +238,7 @@ namespace PicTransform
         void btnDonate_Click(object sender, System.EventArgs e)
         {
             XenoCode.Profiling.MethodDefine1.Null();
-            long xxxxProf = XenoCode.User.Profile.Profile.OnEntry(51);try{
+            XenoCode.User.Profile.Profile.OnEntry(51);try{
                 NoticeForm m = new NoticeForm();
                 m.Show();
             }catch{
@@ -257,9 +247,9 @@ namespace PicTransform
         void SimpfyForm_Load(object sender, System.EventArgs e)
         {
             XenoCode.Profiling.MethodDefine1.Null();
-            long yeahProf = XenoCode.User.Profile.Profile.OnEntry(52);
+            long profileEntry = XenoCode.User.Profile.Profile.OnEntry(52);
             LoadType();
-            XenoCode.User.Profile.Profile.OnExit(yeahProf);
+            XenoCode.User.Profile.Profile.OnExit(profileEntry);
         }
 	}
 }
