@@ -5,7 +5,6 @@ using System.Drawing.Imaging;
 using System.Globalization;
 
 
-#pragma warning disable 162, 219, 414
 namespace PicTransform
 {
 	public class MainForm : Form
@@ -935,4 +934,3 @@ namespace PicTransform
 
 	}
 }
-#pragma warning restore 162, 219, 414
