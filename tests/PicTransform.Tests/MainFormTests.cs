@@ -122,7 +122,7 @@ namespace PicTransform.Tests
 		private string Texts()
 		{
 			string texts = "";
-			foreach (string name in new string[] { "fileMenu", "openMenuItem", "saveMenuItem", "editMenu", "exitMenuItem", "transformMenu", "viewMenu", "newTransformMenuItem", "rotate270MenuItem" })
+			foreach (string name in new string[] { "fileMenu", "openMenuItem", "exitMenuItem", "editMenu", "simpleModeMenuItem", "transformMenu", "viewMenu", "newTransformMenuItem", "rotate270MenuItem" })
 				texts += Field<MenuItem>(form, name).Text + "|";
 			foreach (string name in new string[] { "titleLabel", "sourceGroupBox", "targetGroupBox", "formatLabel", "convertButton" })
 				texts += Field<Control>(form, name).Text + "|";
@@ -211,7 +211,7 @@ namespace PicTransform.Tests
 
 		private SimpfyForm SimpleMode()
 		{
-			Field<MenuItem>(form, "exitMenuItem").PerformClick();
+			Field<MenuItem>(form, "simpleModeMenuItem").PerformClick();
 			Application.DoEvents();
 			foreach (Form shown in Application.OpenForms)
 				if (shown is SimpfyForm)

@@ -27,7 +27,7 @@ namespace PicTransform
 		private OpenFileDialog openFileDialog;
 		private SaveFileDialog saveFileDialog;
 		private MenuItem openMenuItem;
-		private MenuItem saveMenuItem;
+		private MenuItem exitMenuItem;
 		private MenuItem englishMenuItem;
 		private MenuItem greekMenuItem;
 		private MenuItem newTransformMenuItem;
@@ -36,7 +36,7 @@ namespace PicTransform
 		private MenuItem rotate270MenuItem;
 		private System.ComponentModel.IContainer components;
 		private MenuItem editMenu;
-		private MenuItem exitMenuItem;
+		private MenuItem simpleModeMenuItem;
 		private MenuItem fileMenu;
 		private MenuItem transformMenu;
 		private MenuItem viewMenu;
@@ -74,9 +74,9 @@ namespace PicTransform
 			this.mainMenu = new System.Windows.Forms.MainMenu();
 			this.fileMenu = new System.Windows.Forms.MenuItem();
 			this.openMenuItem = new System.Windows.Forms.MenuItem();
-			this.saveMenuItem = new System.Windows.Forms.MenuItem();
-			this.editMenu = new System.Windows.Forms.MenuItem();
 			this.exitMenuItem = new System.Windows.Forms.MenuItem();
+			this.editMenu = new System.Windows.Forms.MenuItem();
+			this.simpleModeMenuItem = new System.Windows.Forms.MenuItem();
 			this.transformMenu = new System.Windows.Forms.MenuItem();
 			this.englishMenuItem = new System.Windows.Forms.MenuItem();
 			this.greekMenuItem = new System.Windows.Forms.MenuItem();
@@ -134,7 +134,7 @@ namespace PicTransform
 																					  {
 																						  this.openMenuItem
 																						  ,
-																						  this.saveMenuItem
+																						  this.exitMenuItem
 																					  });
 			this.fileMenu.Shortcut = ((System.Windows.Forms.Shortcut)(resources.GetObject("f33d962ca3e65334.Shortcut")));
 			this.fileMenu.ShowShortcut = ((bool)(resources.GetObject("f33d962ca3e65334.ShowShortcut")));
@@ -148,34 +148,34 @@ namespace PicTransform
 			this.openMenuItem.Text = resources.GetString("d8a775bfeee2db44.Text");
 			this.openMenuItem.Visible = ((bool)(resources.GetObject("d8a775bfeee2db44.Visible")));
 			this.openMenuItem.Click += new System.EventHandler(this.openMenuItem_Click);
-			// saveMenuItem
-			this.saveMenuItem.Enabled = ((bool)(resources.GetObject("aaa38b38899885df.Enabled")));
-			this.saveMenuItem.Index = 1;
-			this.saveMenuItem.Shortcut = ((System.Windows.Forms.Shortcut)(resources.GetObject("aaa38b38899885df.Shortcut")));
-			this.saveMenuItem.ShowShortcut = ((bool)(resources.GetObject("aaa38b38899885df.ShowShortcut")));
-			this.saveMenuItem.Text = resources.GetString("aaa38b38899885df.Text");
-			this.saveMenuItem.Visible = ((bool)(resources.GetObject("aaa38b38899885df.Visible")));
-			this.saveMenuItem.Click += new System.EventHandler(this.saveMenuItem_Click);
+			// exitMenuItem
+			this.exitMenuItem.Enabled = ((bool)(resources.GetObject("aaa38b38899885df.Enabled")));
+			this.exitMenuItem.Index = 1;
+			this.exitMenuItem.Shortcut = ((System.Windows.Forms.Shortcut)(resources.GetObject("aaa38b38899885df.Shortcut")));
+			this.exitMenuItem.ShowShortcut = ((bool)(resources.GetObject("aaa38b38899885df.ShowShortcut")));
+			this.exitMenuItem.Text = resources.GetString("aaa38b38899885df.Text");
+			this.exitMenuItem.Visible = ((bool)(resources.GetObject("aaa38b38899885df.Visible")));
+			this.exitMenuItem.Click += new System.EventHandler(this.exitMenuItem_Click);
 			// editMenu
 			this.editMenu.Enabled = ((bool)(resources.GetObject("ag.Enabled")));
 			this.editMenu.Index = 1;
 			((System.Windows.Forms.Menu)this.editMenu).MenuItems.AddRange(new System.Windows.Forms.MenuItem[]
 																		{
-																			this.exitMenuItem
+																			this.simpleModeMenuItem
 																		});
 			this.editMenu.Shortcut = ((System.Windows.Forms.Shortcut)(resources.GetObject("ag.Shortcut")));
 			this.editMenu.ShowShortcut = ((bool)(resources.GetObject("ag.ShowShortcut")));
 			this.editMenu.Text = resources.GetString("ag.Text");
 			this.editMenu.Visible = ((bool)(resources.GetObject("ag.Visible")));
 			this.editMenu.Click += new System.EventHandler(this.editMenu_Click);
-			// exitMenuItem
-			this.exitMenuItem.Enabled = ((bool)(resources.GetObject("b6b3da7953a69f26.Enabled")));
-			this.exitMenuItem.Index = 0;
-			this.exitMenuItem.Shortcut = ((System.Windows.Forms.Shortcut)(resources.GetObject("b6b3da7953a69f26.Shortcut")));
-			this.exitMenuItem.ShowShortcut = ((bool)(resources.GetObject("b6b3da7953a69f26.ShowShortcut")));
-			this.exitMenuItem.Text = resources.GetString("b6b3da7953a69f26.Text");
-			this.exitMenuItem.Visible = ((bool)(resources.GetObject("b6b3da7953a69f26.Visible")));
-			this.exitMenuItem.Click += new System.EventHandler(this.exitMenuItem_Click);
+			// simpleModeMenuItem
+			this.simpleModeMenuItem.Enabled = ((bool)(resources.GetObject("b6b3da7953a69f26.Enabled")));
+			this.simpleModeMenuItem.Index = 0;
+			this.simpleModeMenuItem.Shortcut = ((System.Windows.Forms.Shortcut)(resources.GetObject("b6b3da7953a69f26.Shortcut")));
+			this.simpleModeMenuItem.ShowShortcut = ((bool)(resources.GetObject("b6b3da7953a69f26.ShowShortcut")));
+			this.simpleModeMenuItem.Text = resources.GetString("b6b3da7953a69f26.Text");
+			this.simpleModeMenuItem.Visible = ((bool)(resources.GetObject("b6b3da7953a69f26.Visible")));
+			this.simpleModeMenuItem.Click += new System.EventHandler(this.simpleModeMenuItem_Click);
 			// transformMenu
 			this.transformMenu.Enabled = ((bool)(resources.GetObject("a11193ca461c26e1.Enabled")));
 			this.transformMenu.Index = 2;
@@ -626,8 +626,8 @@ namespace PicTransform
 				string viewText = resourceManager.GetString("ViewI", culture);
 				string languageText = resourceManager.GetString("Lang", culture);
 				string openText = resourceManager.GetString("Open", culture);
-				string saveText = resourceManager.GetString("Save", culture);
 				string exitText = resourceManager.GetString("Exit", culture);
+				string simpleModeText = resourceManager.GetString("SimpleMode", culture);
 				string englishText = resourceManager.GetString("English", culture);
 				string greekText = resourceManager.GetString("Greek", culture);
 				string newTransformText = resourceManager.GetString("NewT", culture);
@@ -647,8 +647,8 @@ namespace PicTransform
 				viewMenu.Text = viewText;
 				languageMenu.Text = languageText;
 				openMenuItem.Text = openText;
-				saveMenuItem.Text = saveText;
 				exitMenuItem.Text = exitText;
+				simpleModeMenuItem.Text = simpleModeText;
 				greekMenuItem.Text = greekText;
 				englishMenuItem.Text = englishText;
 				newTransformMenuItem.Text = newTransformText;
@@ -733,7 +733,7 @@ namespace PicTransform
 
 		}
 
-		private void saveMenuItem_Click(object sender, System.EventArgs e)
+		private void exitMenuItem_Click(object sender, System.EventArgs e)
 		{
 			ExitApplication();
 
@@ -820,7 +820,7 @@ namespace PicTransform
 
 		}
 
-		private void exitMenuItem_Click(object sender, System.EventArgs e)
+		private void simpleModeMenuItem_Click(object sender, System.EventArgs e)
 		{
 			this.Hide();
 			SimpfyForm simpfyForm = new SimpfyForm();
