@@ -13,7 +13,7 @@ namespace PicTransform
         #region 组件声明
         private System.Windows.Forms.GroupBox groupBox2;
         private System.Windows.Forms.Label labelmnotice;
-        private System.Windows.Forms.Label lblLocation;
+        private System.Windows.Forms.Label lblType;
         private System.Windows.Forms.Button button2;
         private System.Windows.Forms.ComboBox cbType;
         private System.Windows.Forms.Button btnExit;
@@ -71,7 +71,7 @@ namespace PicTransform
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.btnDonate = new System.Windows.Forms.Button();
             this.btnExit = new System.Windows.Forms.Button();
-            this.lblLocation = new System.Windows.Forms.Label();
+            this.lblType = new System.Windows.Forms.Label();
             this.cbType = new System.Windows.Forms.ComboBox();
             this.button2 = new System.Windows.Forms.Button();
             this.btnOpen = new System.Windows.Forms.Button();
@@ -80,7 +80,7 @@ namespace PicTransform
             base.SuspendLayout();
             this.groupBox2.Controls.Add(this.btnDonate);
             this.groupBox2.Controls.Add(this.btnExit);
-            this.groupBox2.Controls.Add(this.lblLocation);
+            this.groupBox2.Controls.Add(this.lblType);
             this.groupBox2.Controls.Add(this.cbType);
             this.groupBox2.Controls.Add(this.button2);
             this.groupBox2.Controls.Add(this.btnOpen);
@@ -101,12 +101,12 @@ namespace PicTransform
             this.btnExit.TabIndex = 4;
             this.btnExit.Text = "退出";
             this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
-            this.lblLocation.Location = new System.Drawing.Point(4, 47);
-            this.lblLocation.Name = "lblLocation";
-            this.lblLocation.Size = new System.Drawing.Size(134, 23);
-            this.lblLocation.TabIndex = 3;
-            this.lblLocation.Text = "选择格式：";
-            this.lblLocation.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lblType.Location = new System.Drawing.Point(4, 47);
+            this.lblType.Name = "lblType";
+            this.lblType.Size = new System.Drawing.Size(134, 23);
+            this.lblType.TabIndex = 3;
+            this.lblType.Text = "选择格式：";
+            this.lblType.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.cbType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbType.Location = new System.Drawing.Point(153, 48);
             this.cbType.Name = "cbType";
